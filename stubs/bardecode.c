@@ -334,6 +334,8 @@ static zbar_image_scanner_t *new_scanner(barcode *b)
     for (i = 0; i < sizeof symbologies / sizeof symbologies[0]; i++)
         zbar_image_scanner_set_config(scanner, symbologies[i].symbology, ZBAR_CFG_ENABLE,
                                       b->value[symbologies[i].setting] != 0);
+    /* QR data comes as its own bytes, not as zbar's guess at their character set. */
+    zbar_image_scanner_set_config(scanner, ZBAR_QRCODE, ZBAR_CFG_BINARY, 1);
     return scanner;
 }
 
