@@ -721,29 +721,19 @@ RESULT_GETTER(int, Bry, bry)
 RESULT_GETTER(short, Direction, direction)
 RESULT_GETTER(short, QualityScore, quality)
 
-const char *mtGetBarString(void *h, short index)
+static const char *result_string(barcode *b, short index, int type)
 {
-    barcode *b = h;
     result *r;
     const char *text = "";
     pthread_mutex_lock(&b->lock);
     if ((r = result_at(b, index)) != NULL)
-        text = r->text;
+        text = type ? r->type : r->text;
     pthread_mutex_unlock(&b->lock);
     return text;
 }
 
-const char *mtGetBarStringType(void *h, short index)
-{
-    barcode *b = h;
-    result *r;
-    const char *type = "";
-    pthread_mutex_lock(&b->lock);
-    if ((r = result_at(b, index)) != NULL)
-        type = r->type;
-    pthread_mutex_unlock(&b->lock);
-    return type;
-}
+const char *mtGetBarString(void *h, short index) { return result_string(h, index, 0); }
+const char *mtGetBarStringType(void *h, short index) { return result_string(h, index, 1); }
 
 /* Copies at most size bytes of a result into bytes (which may be NULL when size is 0) and
    returns the result's full length. zbar hands over the decoded bytes, so the text and the raw
