@@ -261,12 +261,14 @@ static void clear_results(barcode *b)
     b->count = 0;
 }
 
+/* A value counts as a duplicate within one file: mtProcessXML reports each file's own. */
 static int is_duplicate(barcode *b, const char *type, const char *text, size_t length)
 {
     int i;
     for (i = 0; i < b->count; i++)
         if (strcmp(b->results[i].type, type) == 0 && b->results[i].length == length
-            && memcmp(b->results[i].text, text, length) == 0)
+            && memcmp(b->results[i].text, text, length) == 0
+            && (!b->current_file || strcmp(b->results[i].file, b->current_file) == 0))
             return 1;
     return 0;
 }
@@ -319,7 +321,7 @@ static int keep_symbol(barcode *b, const zbar_symbol_t *symbol, int page, int x0
 
 static const struct { int setting; zbar_symbol_type_t symbology; } symbologies[] = {
     { S_ReadCode39, ZBAR_CODE39 }, { S_ReadCode93, ZBAR_CODE93 }, { S_ReadCode128, ZBAR_CODE128 },
-    { S_ReadCode25ni, ZBAR_I25 }, { S_ReadEAN13, ZBAR_EAN13 }, { S_ReadEAN8, ZBAR_EAN8 },
+    { S_ReadCode25, ZBAR_I25 }, { S_ReadEAN13, ZBAR_EAN13 }, { S_ReadEAN8, ZBAR_EAN8 },
     { S_ReadUPCA, ZBAR_UPCA }, { S_ReadUPCE, ZBAR_UPCE }, { S_ReadCodabar, ZBAR_CODABAR },
     { S_ReadDatabar, ZBAR_DATABAR }, { S_ReadDatabar, ZBAR_DATABAR_EXP },
     { S_ReadQRCode, ZBAR_QRCODE }, { S_ReadPDF417, ZBAR_PDF417 },

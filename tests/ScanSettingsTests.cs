@@ -33,6 +33,11 @@ namespace DalroRex.Tests
                 reader.PageNo = 2;
                 Assert.Equal("CODE-128", Only(reader, "pages.tif"));
                 Assert.Equal(2, reader.GetBarStringPage(0));
+                reader.PageNo = 0;
+                reader.ReadCode25ni = true;
+                Assert.Equal(0, reader.ScanBarCode(TestData.Path("itf.png")));
+                reader.ReadCode25 = true;
+                Assert.Equal("I2/5", Only(reader, "itf.png"));
             }
         }
 

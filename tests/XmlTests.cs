@@ -86,7 +86,8 @@ namespace DalroRex.Tests
             string input = TempFile();
             string output = TempFile();
             File.WriteAllText(input, "<Process>\n  <MinLength>5</MinLength>\n  <File>" + TestData.Path("ean13.png")
-                + "</File>\n  <File>" + TestData.Path("code128.png") + "</File>\n</Process>\n");
+                + "</File>\n  <File>" + TestData.Path("code128.png") + "</File>\n  <File>" + TestData.Path("two.png")
+                + "</File>\n</Process>\n");
             try
             {
                 using (BarcodeReader reader = new BarcodeReader())
@@ -96,7 +97,8 @@ namespace DalroRex.Tests
                 }
                 var barcodes = XDocument.Load(output).Root.Elements("Barcode")
                     .Select(b => Path.GetFileName((string)b.Element("File")) + " " + (string)b.Element("Text"));
-                Assert.Equal(new[] { "ean13.png 5901234123457", "code128.png DALRO-128" }, barcodes);
+                Assert.Equal(new[] { "ean13.png 5901234123457", "code128.png DALRO-128", "two.png DALRO-128",
+                    "two.png 5901234123457" }, barcodes);
             }
             finally
             {
