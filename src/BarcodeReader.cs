@@ -177,9 +177,9 @@ namespace DalroRex
             if (System.Runtime.InteropServices.RuntimeInformation.IsOSPlatform(OSPlatform.Windows)) {
 				libpath += "win/";
 				pdfiumLib = "pdfium.dll";
-				// The Windows branches test ProcessArchitecture, so a 32-bit process on 64-bit
-				// Windows loads the x86 build. The Linux and macOS branches test OSArchitecture
-				// instead.
+				// Every branch tests ProcessArchitecture, so a 32-bit process on 64-bit Windows
+				// loads the x86 build and an x64 process on an Arm64 Mac loads the x64 build, each
+				// the build that the process can load.
 				if (System.Runtime.InteropServices.RuntimeInformation.ProcessArchitecture == Architecture.X86) {
 					barcodeLibrary = new BarcodeLibraryWin();
 					libpath += "x86/";
@@ -196,22 +196,22 @@ namespace DalroRex
 			else if (System.Runtime.InteropServices.RuntimeInformation.IsOSPlatform(OSPlatform.Linux)) {			
 				libpath += "linux/";
 				pdfiumLib = "libpdfium.so";
-				if (System.Runtime.InteropServices.RuntimeInformation.OSArchitecture == Architecture.X64) {
+				if (System.Runtime.InteropServices.RuntimeInformation.ProcessArchitecture == Architecture.X64) {
 					libpath += "x64/";
 					barcodeLibrary = new BarcodeLibrary64Linux();
 				}
-				else if (System.Runtime.InteropServices.RuntimeInformation.OSArchitecture == Architecture.X86) {
+				else if (System.Runtime.InteropServices.RuntimeInformation.ProcessArchitecture == Architecture.X86) {
 					barcodeLibrary = new BarcodeLibraryLinux();
 					libpath += "x86/";
 				}
-				else if (System.Runtime.InteropServices.RuntimeInformation.OSArchitecture == Architecture.Arm64) {
+				else if (System.Runtime.InteropServices.RuntimeInformation.ProcessArchitecture == Architecture.Arm64) {
 					barcodeLibrary = new BarcodeLibraryArm64Linux();
 					libpath += "arm64/";
 				}
 			} else if (System.Runtime.InteropServices.RuntimeInformation.IsOSPlatform(OSPlatform.OSX)) {
 				libpath += "osx/";
 				pdfiumLib = "libpdfium.dylib";
-				if (System.Runtime.InteropServices.RuntimeInformation.OSArchitecture == Architecture.Arm64) {
+				if (System.Runtime.InteropServices.RuntimeInformation.ProcessArchitecture == Architecture.Arm64) {
 					barcodeLibrary = new BarcodeLibraryM1OSX();
 					libpath += "arm64/";
 				}
