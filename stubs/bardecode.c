@@ -23,7 +23,7 @@
  *   Results: <Results> holds one <Barcode> per result with Text, Type, Page, Tlx, Tly, Brx, Bry,
  *   Direction and QualityScore. mtProcessXML reads settings and one or more <File>path</File>
  *   from its input, scans each file in turn and writes all results so, each <Barcode> also
- *   naming its File.
+ *   naming its File (a value found again in another file is not a duplicate).
  */
 #include <errno.h>
 #include <pthread.h>
@@ -261,7 +261,6 @@ static void clear_results(barcode *b)
     b->count = 0;
 }
 
-/* A value counts as a duplicate within one file: mtProcessXML reports each file's own. */
 static int is_duplicate(barcode *b, const char *type, const char *text, size_t length)
 {
     int i;
