@@ -13,13 +13,13 @@ namespace DalroRex
 	/// </summary>
 	public class BarcodeReader : IDisposable
     {
-        /// #region FIELDS
+        #region FIELDS
         private IntPtr hBarcode;
         private bool disposed;
         private IBarcodeLibrary barcodeLibrary;
-        ///#endregion
+        #endregion
         
-        ///#region PUBLIC VARIABLES
+        #region PUBLIC VARIABLES
         public int LineJump = 0;
         public int MinOccurrence = 0;
         public int PrefOccurrence = 0;
@@ -137,15 +137,15 @@ namespace DalroRex
         /// </summary>
         public string gsPath = "";
         public string pdfiumPath = "";
-        ///#endregion
+        #endregion
 
-        /// #region CONSTRUCTOR DEF
+        #region CONSTRUCTOR DEF
         public BarcodeReader()
         {
             hBarcode = IntPtr.Zero;
             initBarcodeReader();
         }
-        ///#endregion
+        #endregion
 
         private string getAssemblyFolder()
         {
@@ -246,14 +246,14 @@ namespace DalroRex
 			barcodeLibrary.SetLineJump(hBarcode, (short)24112);
 		}
 
-        /// #region DESTRUCTOR DEF
+        #region DESTRUCTOR DEF
         ~BarcodeReader()
         {
             Dispose(false);
         }
-        ///#endregion DESTRUCTOR
+        #endregion DESTRUCTOR
 
-        /// #region IDISPOSABLE LOGIC
+        #region IDISPOSABLE LOGIC
         public void Dispose()
         {
             Dispose(true);
@@ -277,22 +277,21 @@ namespace DalroRex
                 hBarcode = IntPtr.Zero;
             }
         }
-        ///#endregion 
+        #endregion 
 
-        ///#region PRIVATE METHODS
+        #region PRIVATE METHODS
         private byte[] StrToByteArray(string str)
         {
             // Native calls take NUL-terminated UTF-8 strings, so one zero byte is appended: "ab"
             // becomes {0x61, 0x62, 0x00}. A null string throws from GetBytes.
-            byte[] result;
-            result = System.Text.Encoding.UTF8.GetBytes(str);
+            byte[] result = System.Text.Encoding.UTF8.GetBytes(str);
             Array.Resize(ref result, result.Length + 1);
             result[result.Length - 1] = 0;
             return result;
         }
-        ///#endregion
+        #endregion
 
-        ///#region PUBLIC METHODS
+        #region PUBLIC METHODS
         public int GetProgress()
         {
             return barcodeLibrary.GetProgress(hBarcode);
@@ -672,9 +671,9 @@ namespace DalroRex
             GetProperties();
             return result;
         }
-        ///#endregion
+        #endregion
 
-        ///#region ENCAPSULATED PROPERTIES
+        #region ENCAPSULATED PROPERTIES
         private void GetProperties()
         {
             MinOccurrence = barcodeLibrary.GetMinOccurrence(hBarcode);
@@ -886,6 +885,6 @@ namespace DalroRex
             tempPatStr = StrToByteArray(LicenseKey);
             barcodeLibrary.SetLicenseKey(hBarcode, tempPatStr);
         }
-        ///#endregion
+        #endregion
     }
 }
