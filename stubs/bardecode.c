@@ -397,9 +397,11 @@ static int scan_blob(barcode *b, const unsigned char *data, size_t size)
 
     if (size >= 5 && memcmp(data, "%PDF-", 5) == 0)
         return fail(b, E_PDF, 0);
+    if (size == 0)
+        return fail(b, E_IMAGE, 0);
     wand = NewMagickWand();
-    if (size == 0 || MagickReadImageBlob(wand, data, size) == MagickFalse) {
-        if (size == 0 || MagickGetNumberImages(wand) == 0) {
+    if (MagickReadImageBlob(wand, data, size) == MagickFalse) {
+        if (MagickGetNumberImages(wand) == 0) {
             DestroyMagickWand(wand);
             return fail(b, E_IMAGE, 0);
         }
